@@ -13,7 +13,7 @@ namespace FYService
             {
                 if (instance == null)
                 {
-                    instance = new global::FYService.FYService();
+                    instance = new FYService();
                 }
                 return instance;
             }
